@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library
+{
+    /// <summary>
+    /// It occurs when the DevExtensions receive DisconnectServiceRequest(function character to notify the dontactivation of plug-in, used when DevExt need encryption) message from the device.
+    /// </summary>
+    public delegate void DisconnectEventHandler ( object sender, DevExtDisconnectEventArgs e );
+}

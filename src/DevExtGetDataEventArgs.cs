@@ -1,0 +1,9 @@
+using System.Linq;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library
+{
+    /// <summary>
+    /// It occurs when the DevExtensions receive GetData(function of GET) request message from the device.
+    /// </summary>
+    public delegate void GetDataEventHandler ( object sender, DevExtGetDataEventArgs e );
+}

@@ -1,0 +1,9 @@
+using System.Linq;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library
+{
+    /// <summary>
+    /// It occurs when the DevExtensions receive JobStatusNotification (function to monitoring the job status) message from the device.
+    /// </summary>
+    public delegate void JobStatusEventHandler ( object sender, DevExtJobStatusEventArgs e );
+}

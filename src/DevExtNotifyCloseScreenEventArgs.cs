@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library
+{
+    /// <summary>
+    /// It occurs when the specified time has passed in case of user authorization or user charge management.
+    /// </summary>
+    public delegate void NotifyCloseScreenEventHandler ( object sender, DevExtNotifyCloseScreenEventArgs e );
+}
