@@ -6,4 +6,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library
     /// It occurs when the DevExtensions receive JobStatusNotification (function to monitoring the job status) message from the device.
     /// </summary>
     public delegate void JobStatusEventHandler ( object sender, DevExtJobStatusEventArgs e );
+
+    /// <summary>
+    /// Event data of the JobStatus message from the device.
+    /// </summary>
+    public class DevExtJobStatusEventArgs : System.EventArgs
+    {
+    }
 }
