@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library
 {
     /// <summary>
